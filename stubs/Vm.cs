@@ -222,7 +222,7 @@ static class Jvm
 				FieldInfo field => field.GetValue (null),
 				_ => ((MethodBase) member).Invoke (self, BindingFlags.DoNotWrapExceptions, null, args, null),
 			};
-		} catch (NullReferenceException e) {
+		} catch (Exception e) when (e is NullReferenceException or ArgumentNullException) {
 			throw Error ("java.lang.NullPointerException", e.Message);
 		}
 	}

@@ -1,5 +1,7 @@
 // Stand-in for the core classes of the Telvatra Java SDK (com.elnonix: JSON values, PendingResult, the
 // SDK's shared components and its start): the Java side of the stand-in, written in C# (see README).
+using System.Text.Encodings.Web;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using Telvatra.StandIn;
 
@@ -8,9 +10,11 @@ namespace StandIn.JavaSide;
 [Java ("com/elnonix/json/JsonValue")]
 sealed class JsonValue (JsonNode? node)
 {
+	static readonly JsonSerializerOptions Text = new () { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
 	public JsonNode? Node => node;
 
-	public override string ToString () => node?.ToJsonString () ?? "null";
+	public override string ToString () => node?.ToJsonString (Text) ?? "null";
 }
 
 [Java ("com/elnonix/json/JsonSerializable")]

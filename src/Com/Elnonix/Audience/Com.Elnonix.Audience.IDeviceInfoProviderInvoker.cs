@@ -211,14 +211,6 @@ namespace Com.Elnonix.Audience {
 			get { return _members; }
 		}
 
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		public IDeviceInfoProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		static Delegate? cb_getAnalyticsEnabled;

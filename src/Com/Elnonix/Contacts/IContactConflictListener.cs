@@ -26,14 +26,6 @@ internal partial class IContactConflictListenerInvoker : global::Java.Lang.Objec
 		get { return _members; }
 	}
 
-	protected override nint ThresholdClass {
-		get { return _members.JniPeerType.PeerReference.Handle; }
-	}
-
-	protected override global::System.Type ThresholdType {
-		get { return _members.ManagedPeerType; }
-	}
-
 	public IContactConflictListenerInvoker (nint handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 	static global::System.Delegate? cb_onConflict_Lcom_elnonix_contacts_ConflictEvent_;

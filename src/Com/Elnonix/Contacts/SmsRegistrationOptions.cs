@@ -12,14 +12,6 @@ namespace Com.Elnonix.Contacts {
 			get { return _members; }
 		}
 
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		internal SmsRegistrationOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register ("options", "(Ljava/lang/String;)Lcom/elnonix/contacts/SmsRegistrationOptions;", "")]

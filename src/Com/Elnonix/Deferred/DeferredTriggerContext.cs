@@ -12,14 +12,6 @@ namespace Com.Elnonix.Deferred {
 			get { return _members; }
 		}
 
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		internal DeferredTriggerContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "(Ljava/lang/String;DLcom/elnonix/json/JsonValue;)V", "")]
