@@ -152,7 +152,7 @@ namespace Java.Interop
 
 		/// <summary>Allocates the Java object of <paramref name="declaringType"/>: its own class if bound, else its callable wrapper's.</summary>
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) =>
-			JniPeerMembers.Ref (Jvm.Allocate (Jvm.ClassOf (declaringType)));
+			JniPeerMembers.Ref (Jvm.Allocate (Jvm.ClassOfManaged (declaringType)));
 
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Call ("<init>." + constructorSignature, self, parameters, members.Class);
@@ -232,7 +232,7 @@ namespace Java.Lang
 		public Object ()
 		{
 			if (!Jvm.IsBound (GetType ()))
-				SetHandle (Jvm.NewRef (Jvm.Allocate (Jvm.ClassOf (GetType ())), false), JniHandleOwnership.TransferLocalRef);
+				SetHandle (Jvm.NewRef (Jvm.Allocate (Jvm.ClassOfManaged (GetType ())), false), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);

@@ -92,7 +92,7 @@ static class Jvm
 	}
 
 	/// <summary>The Java class of a managed type: its own if bound, else its callable wrapper's.</summary>
-	public static JClass ClassOf (Type managed) => IsBound (managed)
+	public static JClass ClassOfManaged (Type managed) => IsBound (managed)
 		? ClassNamed (managed.GetCustomAttribute<RegisterAttribute> (false)!.Name)
 		: peerClasses.GetOrAdd (managed, CallableWrapper);
 
@@ -101,7 +101,7 @@ static class Jvm
 	// method it overrides, running the handler that the [Register] connector names.
 	static JClass CallableWrapper (Type t)
 	{
-		var c = new JClass (t.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? "acw/" + t.FullName!.Replace ('.', '/'), null, ClassOf (t.BaseType!));
+		var c = new JClass (t.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? "acw/" + t.FullName!.Replace ('.', '/'), null, ClassOfManaged (t.BaseType!));
 		foreach (var i in t.GetInterfaces ().Except (t.BaseType!.GetInterfaces ())) {
 			if (i.GetCustomAttribute<RegisterAttribute> (false) is not { } r)
 				continue;
