@@ -77,6 +77,12 @@ namespace Android.Runtime
 		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.FromList<T> (handle, transfer);
 	}
 
+	public static class JavaSet<T>
+	{
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => items == null ? IntPtr.Zero : Jvm.NewRef (new StandIn.JavaSide.JSet (items.Select (e => Jvm.Unwrap (e))), false);
+		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.FromList<T> (handle, transfer);
+	}
+
 	public static class JavaList<T>
 	{
 		public static IntPtr ToLocalJniHandle (IList<T>? items) => JNIEnv.NewList (items);

@@ -308,13 +308,13 @@ namespace Com.Elnonix.Audience {
 		static IntPtr n_GetChannelTags (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Elnonix.Audience.IDeviceInfoProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (__this.ChannelTags);
+			return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (__this.ChannelTags);
 		}
 
 		public unsafe System.Collections.Generic.ICollection<string>? ChannelTags {
 			get {
 				const string __id = "getChannelTags.()Ljava/util/Set;";
-				return global::Android.Runtime.JavaCollection<string>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaSet<string>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
